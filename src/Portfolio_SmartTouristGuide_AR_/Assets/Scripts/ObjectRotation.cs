@@ -22,10 +22,10 @@ public class ObjectRotation : MonoBehaviour
     
     private void FixedUpdate()
     {
-        float tiltAroundZ = CrossPlatformInputManager.GetAxis("Horizontal") * tiltAngle;
+        float tiltAroundY = CrossPlatformInputManager.GetAxis("Horizontal") * tiltAngle;
         float tiltAroundX = CrossPlatformInputManager.GetAxis("Vertical") * tiltAngle;
         transform.Rotate(Vector3.right * tiltAroundX);
-        transform.Rotate(Vector3.up * tiltAroundZ * -1);
+        transform.Rotate(Vector3.up * tiltAroundY * -1);
     }
 
     public void Reset()
